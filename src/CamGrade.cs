@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class CamGrade : MonoBehaviour {
+    public Material m_renderMaterial;
 
     /// <summary>
     /// Unity calls this after the camera renders; every frame is copied through the material into

@@ -2,6 +2,7 @@ using UnityEngine;
 
 // Movement class
 public partial class Movement : MonoBehaviour {
+    Rigidbody body;
 
     // Start is called before the first frame update.
     void Start() {
