@@ -17,13 +17,13 @@ public partial class Movement : MonoBehaviour {
         if(Input.GetKey(KeyCode.A)) {
 
             // A and D held together cancel out, giving no net sideways force.
-            body.AddForce(-5.0f, 0.0f, 0.0f);
+            body.AddForce(-250.0f * Time.deltaTime, 0.0f, 0.0f);
 
         }
 
         if(Input.GetKey(KeyCode.D)) {
 
-            body.AddForce(5.0f, 0.0f, 0.0f);
+            body.AddForce(250.0f * Time.deltaTime, 0.0f, 0.0f);
         }
 
         // Jump control.

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: what src/ and Program.cs call.
+// A plain stand-in for the Unity engine.
 using System;
 using System.Linq;
 using System.Numerics;
@@ -18,7 +18,7 @@ public class MonoBehaviour {
     public object component;
     public T GetComponent<T>() => (T)component;
     public void SendMessage(string name, params object[] args) =>
-        GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, args);
+        GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, args);
 }
 
 public class Rigidbody {
@@ -28,6 +28,7 @@ public class Rigidbody {
 
 public class Material { public Converter<float, float> shader; }
 public class RenderTexture { public float[] pixels; }
+public static class Time { public static float deltaTime = .02f; }
 
 public static class Graphics {
     public static void Blit(RenderTexture source, RenderTexture destination, Material material) =>
